@@ -3,6 +3,13 @@ using System.Collections.Generic;
 
 public static class Localizator
 {
+	public enum Language
+	{
+		English, Russian, Arabic, Bulgarian, Vengerski, Czhech, Danish, Ivrit, Indonesian, Spanish, Italian, ChineeseSimplified, Korean,
+		Latvian, Litva, Germany, Greek, Niderland, Persian, Polish, Portuguese, Romanian, Serbian, Slovakian, Slovenia, Thai, Turkish,
+		Vietnam, Filipino, Finnish, French, Hindi, Croatian, Sweden, Estonian, Japan, ChineseTraditional
+	}
+
 	public static Language activeLanguage;
 	static bool LanguageDefined;
 	static Dictionary<Language, Dictionary<string,string>> _localizedTexts = new Dictionary<Language, Dictionary<string, string>>() 
@@ -115,7 +122,7 @@ public static class Localizator
 				{"Quests.QuestName_16","Collect {0} coins, not running off the screen"},
 				{"Quests.QuestName_6","Run past the grass {0} times"},
 
-				{"SelectScreen.UnlockRandom","Unlock randomly for 200"},
+				{"SelectScreen.UnlockRandom","Unlock randomly for {0}"},
 
 				{"GameOver.TotalScore","Score: "},
 				{"GameOver.Continue","Continue?"},

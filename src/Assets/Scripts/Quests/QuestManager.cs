@@ -211,7 +211,7 @@ public class QuestManager : MonoBehaviour
             do
             {
                 addToQuest(ActiveQuest);
-            } while (targetActiveQuest[0] < target);
+            } while (targetActiveQuest[0] < target && targetActiveQuest[0] > 0);
         }
         else if (skin == 1)//almost unlocked
         {

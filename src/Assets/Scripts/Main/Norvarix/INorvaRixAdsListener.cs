@@ -1,0 +1,13 @@
+public interface INorvaRixAdsListener
+{
+    void onLoad();
+    void onFail();
+    void onClose();
+}
+
+public interface INorvaRixAdsListenerIcon
+{
+    void onLoad();
+    void onFail();
+    void onClose();
+}
