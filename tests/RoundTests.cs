@@ -41,6 +41,7 @@ public class RoundTests : GameTest
         Assert.Equal(1, hero.transform.position.x, 2);
         Assert.False(hero.GetComponent<Spine.Unity.SkeletonMecanim>().initialFlipX);
         Assert.Equal(1, hero.animType);
+        Assert.Equal(1, hero.GetComponent<Animator>().GetInteger("State"));
     }
 
     [Fact]

@@ -139,7 +139,6 @@ namespace UnityEngine
     {
         public const float PI = (float)Math.PI;
 
-        public static float Sin(float f) { return (float)Math.Sin(f); }
         public static float Cos(float f) { return (float)Math.Cos(f); }
         public static float Clamp01(float value) { return Math.Clamp(value, 0f, 1f); }
         public static float Lerp(float a, float b, float t) { return LerpUnclamped(a, b, Clamp01(t)); }
@@ -155,12 +154,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        static System.Random random = new System.Random();
-
-        public static void InitState(int seed)
-        {
-            random = new System.Random(seed);
-        }
+        static readonly System.Random random = new System.Random();
 
         // max is exclusive for ints, as in Unity
         public static int Range(int min, int max)
