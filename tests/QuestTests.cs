@@ -21,7 +21,7 @@ public class QuestTests : GameTest
         Assert.Equal("Collect 20 coins   19/20", Shown("UI/QuestBar/txtQuest"));
         Assert.Equal(19, Find("UI/QuestBar/Slider").GetComponent<Slider>().value);
 
-        LoadGame();
+        Round();
         Do("Coin OnTriggerEnter2D Hero");
 
         Assert.Equal(3, PlayerPrefs.GetInt("ActiveQuest"));
@@ -33,12 +33,6 @@ public class QuestTests : GameTest
         Assert.Equal("Quest #2 is completed. Reward 40 ", Shown("Main/Snackbox/Text"));
         Host.Run(0.2f);
         Assert.Equal("Quest # 3  Change your skin", Shown("Main/Snackbox/Text"));
-    }
-
-    static void LoadGame()
-    {
-        UnityEngine.SceneManagement.SceneManager.LoadScene(2);
-        Host.Run(4f);
     }
 
     [Theory]
