@@ -26,7 +26,7 @@ public static class Scenes
         Host.RegisterAsset("NorvaRixAdsPrefabs/NorvaRixAdsIconIntersitial", Host.Asset(() => AdsPanel("NorvaRixAdsIconIntersitial", false)));
         Host.RegisterAsset("NorvaRixAdsPrefabs/NorvaRixAdsIcon", Host.Asset(AdsIcon));
         dialRating = Host.Asset(() => Dialog("RateDial", "Rate.Title_2", true, ("btnSend", "Rate.Send", null), ("btnClose", "Common.Close", null)));
-        dialGameOver = Host.Asset(() => Dialog("GameOver", "GameOver.TotalScore", false,
+        dialGameOver = Host.Asset(() => Dialog("GameOver", null, false,
             ("btnRestart", null, new UnityAction(() => GameScreen.Instance.OnClickRestart())),
             ("btnHome", null, new UnityAction(() => ADS.Instance.Show("StartScreen"))),
             ("btnShare", null, new UnityAction(() => ScreenshotAndShare.Instance.ShareIt()))));

@@ -10,6 +10,7 @@ public class ServiceTests : GameTest
     [Theory]
     [InlineData("ru-RU", "Да", "logo_ru", "НАСТРОЙКИ", "Принять")]
     [InlineData("en-US", "Yes", "logo_eng", "SETTINGS", "Accept")]
+    [InlineData("zh-CN", "是", null, "设置", "接受")]
     public void TextsFollowTheSystemLanguage(string culture, string yes, string logo, string options, string apply)
     {
         CultureInfo.CurrentCulture = new CultureInfo(culture);
@@ -17,7 +18,7 @@ public class ServiceTests : GameTest
 
         Assert.Equal(yes, Localizator.GetTextValue("Common.Yes"));
         Assert.Equal("", Localizator.GetTextValue("No.Such.Key"));
-        Assert.Equal(logo, Find("UI/Logo").GetComponent<SpriteRenderer>().sprite.name);
+        Assert.Equal(logo, Find("UI/Logo").GetComponent<SpriteRenderer>().sprite?.name);
         Assert.Equal(options, Find("UI/btnOptions/txtOption").GetComponent<Text>().text);
         Assert.Equal(apply, PrivacyLocalizator.GetTextValue("PrivacyPolicy.Apply"));
         Assert.Equal("Qəbul edin", PrivacyLocalizator.GetTextValueForLanguage("PrivacyPolicy.Apply", PrivacyLocalizator.Language.Azerbaidjan));

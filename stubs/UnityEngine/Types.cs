@@ -24,7 +24,6 @@ namespace UnityEngine
         public static Vector2 right { get { return new Vector2(1, 0); } }
 
         public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
-        public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
         public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
         public static Vector2 operator /(Vector2 a, float d) { return new Vector2(a.x / d, a.y / d); }
         public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
@@ -59,7 +58,6 @@ namespace UnityEngine
         public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
         public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
         public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
-        public static Vector3 operator /(Vector3 a, float d) { return new Vector3(a.x / d, a.y / d, a.z / d); }
 
         public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
         {
@@ -96,11 +94,6 @@ namespace UnityEngine
         public static Color black { get { return new Color(0, 0, 0); } }
 
         public static implicit operator Color(Color32 c) { return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f); }
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a);
-        }
     }
 
     public struct Color32
@@ -141,7 +134,6 @@ namespace UnityEngine
 
         public static float Cos(float f) { return (float)Math.Cos(f); }
         public static float Clamp01(float value) { return Math.Clamp(value, 0f, 1f); }
-        public static float Lerp(float a, float b, float t) { return LerpUnclamped(a, b, Clamp01(t)); }
         public static float LerpUnclamped(float a, float b, float t) { return a + (b - a) * t; }
 
         public static float SmoothStep(float from, float to, float t)
@@ -176,7 +168,7 @@ namespace UnityEngine
     {
         Arabic, Belarusian, Bulgarian, ChineseSimplified, ChineseTraditional, Czech, Danish, Dutch, English, Estonian, Finnish,
         French, German, Greek, Hebrew, Hungarian, Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Polish, Portuguese,
-        Romanian, Russian, SerboCroatian, Serbian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, Unknown
+        Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, Unknown
     }
 
     [AttributeUsage(AttributeTargets.Field)]
@@ -233,7 +225,16 @@ namespace UnityEngine
         {
             get
             {
-                string language = CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "iv" ? "English" : new CultureInfo(CultureInfo.CurrentCulture.TwoLetterISOLanguageName).EnglishName;
+                string code = CultureInfo.CurrentCulture.TwoLetterISOLanguageName, name = CultureInfo.CurrentCulture.Name;
+                if (code == "zh")
+                {
+                    return name is "zh-TW" or "zh-HK" or "zh-MO" || name.StartsWith("zh-Hant") ? SystemLanguage.ChineseTraditional : SystemLanguage.ChineseSimplified;
+                }
+                if (code == "sr" || code == "hr")
+                {
+                    return SystemLanguage.SerboCroatian;
+                }
+                string language = code == "iv" ? "English" : new CultureInfo(code).EnglishName;
                 return Enum.TryParse(language, out SystemLanguage result) ? result : SystemLanguage.Unknown;
             }
         }

@@ -744,7 +744,7 @@ public static class PrivacyLocalizator{
             {
                 activeLanguage = Language.Romanian;
             }
-            else if (Application.systemLanguage == SystemLanguage.Serbian)
+            else if (Application.systemLanguage == SystemLanguage.SerboCroatian)
             {
                 activeLanguage = Language.Serbian;
             }
