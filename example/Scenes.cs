@@ -45,7 +45,7 @@ public static class Scenes
     // The object kept across scenes, built with scene 0 the first time only
     static void Kept()
     {
-        GameObject main = Obj("Main", null, typeof(Init), typeof(ADS), typeof(DontDestroy), typeof(QuestManager), typeof(NotificationManager), typeof(StaticCoroutine), typeof(StaticCoroutineIcon));
+        GameObject main = Obj("Main", null, typeof(Init), typeof(ADS), typeof(DontDestroy), typeof(QuestManager), typeof(NotificationManager), typeof(StaticCoroutine), typeof(StaticCoroutineIcon), typeof(NorvaRixAds), typeof(NorvaRixAdsIcon));
         main.GetComponent<ADS>().keyPromo = "fox";
         main.GetComponent<DontDestroy>().Fon = Sounds(main, "music_start", "music_game", "clone_comes");
         main.GetComponent<DontDestroy>().Click = Sounds(main, "click_play", "click_group", "coin");

@@ -138,14 +138,20 @@ public class MenuTests : GameTest
         Assert.Equal("Unlock randomly for 200", SelectScreen.Instance.txtCostBuy.text);
     }
 
-    [Fact]
-    public void UnlockingAtRandomTakesThePriceAndPicksALockedSkin()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void UnlockingAtRandomTakesThePriceAndPicksALockedSkin(bool switchGroupDuringSpin)
     {
         PlayerPrefs.SetInt("Coins", 250);
         Open(1);
         Host.Run(0.1f);
 
         Do("click UI/btnOpenRandom");
+        if (switchGroupDuringSpin)
+        {
+            Do("click UI/btnNext");
+        }
         Host.Run(2f);
 
         int skin = PlayerPrefs.GetInt("SkinType");

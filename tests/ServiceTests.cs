@@ -8,17 +8,19 @@ using Xunit;
 public class ServiceTests : GameTest
 {
     [Theory]
-    [InlineData("ru-RU", "Да", "logo_ru", "НАСТРОЙКИ", "Принять")]
-    [InlineData("en-US", "Yes", "logo_eng", "SETTINGS", "Accept")]
-    [InlineData("zh-CN", "是", null, "设置", "接受")]
-    public void TextsFollowTheSystemLanguage(string culture, string yes, string logo, string options, string apply)
+    [InlineData("ru-RU", "Да", "logo_ru", "НАСТРОЙКИ", "Принять", "Нет, спасибо")]
+    [InlineData("en-US", "Yes", "logo_eng", "SETTINGS", "Accept", "No, thanks")]
+    [InlineData("zh-CN", "是", "logo_eng", "设置", "接受", "No, thanks")]
+    [InlineData("zh-TW", "是", "logo_eng", "设置", "接受", "No, thanks")]
+    public void TextsFollowTheSystemLanguage(string culture, string yes, string logo, string options, string apply, string noThanks)
     {
         CultureInfo.CurrentCulture = new CultureInfo(culture);
         Open();
 
         Assert.Equal(yes, Localizator.GetTextValue("Common.Yes"));
         Assert.Equal("", Localizator.GetTextValue("No.Such.Key"));
-        Assert.Equal(logo, Find("UI/Logo").GetComponent<SpriteRenderer>().sprite?.name);
+        Assert.Equal(noThanks, Localizator.GetTextValue("Common.NoADV"));
+        Assert.Equal(logo, Find("UI/Logo").GetComponent<SpriteRenderer>().sprite.name);
         Assert.Equal(options, Find("UI/btnOptions/txtOption").GetComponent<Text>().text);
         Assert.Equal(apply, PrivacyLocalizator.GetTextValue("PrivacyPolicy.Apply"));
         Assert.Equal("Qəbul edin", PrivacyLocalizator.GetTextValueForLanguage("PrivacyPolicy.Apply", PrivacyLocalizator.Language.Azerbaidjan));

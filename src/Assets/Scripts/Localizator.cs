@@ -7,7 +7,7 @@ public static class Localizator
 	{
 		English, Russian, Arabic, Bulgarian, Vengerski, Czhech, Danish, Ivrit, Indonesian, Spanish, Italian, ChineeseSimplified, Korean,
 		Latvian, Litva, Germany, Greek, Niderland, Persian, Polish, Portuguese, Romanian, Serbian, Slovakian, Slovenia, Thai, Turkish,
-		Vietnam, Filipino, Finnish, French, Hindi, Croatian, Sweden, Estonian, Japan, ChineseTraditional
+		Vietnam, Filipino, Finnish, French, Hindi, Croatian, Sweden, Estonian, Japan
 	}
 
 	public static Language activeLanguage;
@@ -1806,7 +1806,7 @@ public static class Localizator
 				{"Common.Close","Isara"},
 				{"Common.Skip","Laktawan"},
 
-				{"Common.QuestComplete","Natapos ang Mission #{0}. Gantimpala (1) "},
+				{"Common.QuestComplete","Natapos ang Mission #{0}. Gantimpala {1} "},
 				{"Common.connecting_no_load","Walang koneksyon sa internet. Subukang muli mamaya"},
 				{"Common.Option","MGA SETTING"},
 				{"Common.Pause","PAUSE"},
@@ -2327,7 +2327,7 @@ public static class Localizator
 			} else if (Application.systemLanguage == SystemLanguage.Belarusian) {
 				activeLanguage = Language.Russian;
 			} else if (Application.systemLanguage == SystemLanguage.ChineseTraditional) {
-				activeLanguage = Language.ChineseTraditional;
+				activeLanguage = Language.ChineeseSimplified;
 			} else if (Application.systemLanguage == SystemLanguage.ChineseSimplified) {
 				activeLanguage = Language.ChineeseSimplified;
 			} else if (Application.systemLanguage == SystemLanguage.Czech) {
@@ -2396,7 +2396,7 @@ public static class Localizator
 		
 		string ret = "";
 		try {
-			ret = _localizedTexts [activeLanguage] [key];
+			ret = _localizedTexts [activeLanguage].ContainsKey (key) ? _localizedTexts [activeLanguage] [key] : _localizedTexts [Language.English] [key];
 		} 
 		catch (System.Exception ex) {
 			Debug.Log (ex.StackTrace.ToString ());
@@ -2407,7 +2407,7 @@ public static class Localizator
 	public static Sprite GetSpriteValue (string key)
 	{
 		try {
-			return _localizedSprites [activeLanguage] [key];
+			return _localizedSprites.ContainsKey (activeLanguage) ? _localizedSprites [activeLanguage] [key] : _localizedSprites [Language.English] [key];
 		} 
 		catch (System.Exception ex) {
 			Debug.Log (ex.StackTrace.ToString ());

@@ -190,14 +190,15 @@ public class SelectScreen : MonoBehaviour
     System.Collections.IEnumerator OpenRandom()
     {
         canUnlock = false;
+        int group = actGroup, cost = costBuy;
         float TimeNext = 0;
         while (TimeNext < 0.25f)
         {
-            int ItemNowActive = RandomChoosenGroup();
+            int ItemNowActive = RandomChoosenGroup(group);
             TimeNext += 0.01f;
             if (TimeNext >= 0.25f)
             {
-                Init.AddMoney(-costBuy);
+                Init.AddMoney(-cost);
                 MoneyBar.UpdateMoney();
                 PlayerPrefs.SetInt("unlock_" + ItemNowActive, 0);
                 UnlockedSkin();
@@ -214,10 +215,10 @@ public class SelectScreen : MonoBehaviour
         }
     }    
 
-    private int RandomChoosenGroup()
+    private int RandomChoosenGroup(int group)
     {        
         int randomActiveStyle = 0;
-        switch (actGroup)
+        switch (group)
         {
             case 0:
                 do

@@ -30,7 +30,7 @@ public class NorvaRixAdsIcon : MonoBehaviour
         {
             prefab = Resources.Load("NorvaRixAdsPrefabs/NorvaRixAdsIcon") as GameObject;
         }
-        Instantiate(prefab);
+        Instantiate(prefab).SetActive(true);
     }
 
     public static IEnumerator _LoadAd(string key, MonoBehaviour ctx)
