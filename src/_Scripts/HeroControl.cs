@@ -102,10 +102,10 @@ public class HeroControl : MonoBehaviour
         skeletonHero = GetComponent<SkeletonMecanim>();
         meshHero = GetComponent<MeshRenderer>();
         int numb = PlayerPrefs.GetInt("SkinType", 0);
-        this.skeletonHero.skeletonDataAsset = this.skeletonData[numb];
-        this.skeletonHero.Initialize(true);
-        ((SkeletonRenderer)this.Enemy.GetComponent<SkeletonMecanim>()).skeletonDataAsset = this.skeletonDataEnemy[numb];
-        ((SkeletonRenderer)this.BossEnemy.GetComponent<SkeletonMecanim>()).skeletonDataAsset = this.skeletonDataEnemy[numb];
+        skeletonHero.skeletonDataAsset = skeletonData[numb];
+        skeletonHero.Initialize(true);
+        Enemy.GetComponent<SkeletonMecanim>().skeletonDataAsset = skeletonDataEnemy[numb];
+        BossEnemy.GetComponent<SkeletonMecanim>().skeletonDataAsset = skeletonDataEnemy[numb];
     }
 
     private void FoxComing() //Здесь проигрывает появление героя на сцене
