@@ -70,7 +70,7 @@ public class NorvaRixAdsSchedulerIcon : MonoBehaviour
     IEnumerator sendClick()
     {
         string url = "http://www.promo-games.example/api/startscreen/" + NorvaRixAdIcon.Key + "/click/";
-        UnityEngine.Networking.UnityWebRequest www = UnityEngine.Networking.UnityWebRequest.Get(url);
+        UnityWebRequest www = UnityWebRequest.Get(url);
         yield return www.SendWebRequest();
 
         if (www.isNetworkError || www.isHttpError)

@@ -35,7 +35,7 @@ public class NorvaRixAds : MonoBehaviour
         string lang = Application.systemLanguage == SystemLanguage.Russian ? "/rus/" : "/eng/";
         var uri = "http://www.promo-games.example/api/games/" + key + lang;
 
-        UnityEngine.Networking.UnityWebRequest www = UnityEngine.Networking.UnityWebRequest.Get(uri);
+        UnityWebRequest www = UnityWebRequest.Get(uri);
         yield return www.SendWebRequest();
 
         if (www.isNetworkError || www.isHttpError)

@@ -38,7 +38,7 @@ public class NorvaRixAdsIcon : MonoBehaviour
         string lang = Application.systemLanguage == SystemLanguage.Russian ? "/rus/" : "/eng/";
         var uri = "http://www.promo-games.example/api/startscreen/" + key + lang;
 
-        UnityEngine.Networking.UnityWebRequest www = UnityEngine.Networking.UnityWebRequest.Get(uri);
+        UnityWebRequest www = UnityWebRequest.Get(uri);
         yield return www.SendWebRequest();
 
         if (www.isNetworkError || www.isHttpError)

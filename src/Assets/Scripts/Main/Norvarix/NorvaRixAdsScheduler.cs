@@ -38,7 +38,7 @@ public class NorvaRixAdsScheduler : MonoBehaviour
     
     private IEnumerator sendClick(){
 		string url = "http://www.promo-games.example/api/games/" + NorvaRixAd.Key + "/click/";
-		UnityEngine.Networking.UnityWebRequest www = UnityEngine.Networking.UnityWebRequest.Get(url);
+		UnityWebRequest www = UnityWebRequest.Get(url);
 		yield return www.SendWebRequest();
 		if (www.isNetworkError || www.isHttpError) {
 			Debug.Log("WWW Error: " + www.error);
