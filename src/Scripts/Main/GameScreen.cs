@@ -75,6 +75,6 @@ public class GameScreen : MonoBehaviour
     public void OnClickRestart()
     {
         Init.flagRestartGame = true;
-        SceneManager.LoadScene(2);
+        SceneManager.LoadScene((int)Init.NameScreen.GameScreen);
     }
 }

@@ -70,7 +70,7 @@ public class StartScreen : MonoBehaviour
         if (FindObjectOfType<NorvaRixAdsSchedulerIcon>() != null)
             Destroy(FindObjectOfType<NorvaRixAdsSchedulerIcon>().gameObject);
 
-        if (ScreenNumber == 2) // Game
+        if (ScreenNumber == (int)Init.NameScreen.GameScreen)
         {
             ADS.countADS++;
             DontDestroy.Instance.StopSound(DontDestroy.SoundType.Fon);
@@ -92,7 +92,7 @@ public class StartScreen : MonoBehaviour
         Camera.DOMoveX(BambukR.position.x, 1.1f).SetDelay(0.1f).OnComplete(() =>
         {
            
-            SceneManager.LoadScene(2);
+            SceneManager.LoadScene((int)Init.NameScreen.GameScreen);
         });
     }
 
