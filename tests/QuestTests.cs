@@ -102,5 +102,10 @@ public class QuestTests : GameTest
         Do("click Main/Snackbox");
         Host.Run(0.6f);
         Assert.Equal(600, box.localPosition.y, 2);
+
+        Snackbox.Instance.ShowMessage("fourth");
+        Host.Run(2.5f);
+        Assert.Equal(500, box.localPosition.y, 2);
+        Assert.Equal("fourth", Shown("Main/Snackbox/Text"));
     }
 }

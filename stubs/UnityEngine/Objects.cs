@@ -207,6 +207,11 @@ namespace UnityEngine
             Host.invokes.Add(new Host.Invocation { target = this, method = methodName, time = Time.time + time });
         }
 
+        public void CancelInvoke(string methodName)
+        {
+            Host.invokes.RemoveAll(i => i.target == this && i.method == methodName);
+        }
+
         public static void print(object message)
         {
             Debug.Log(message);

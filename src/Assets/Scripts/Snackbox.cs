@@ -62,6 +62,7 @@ public class Snackbox : MonoBehaviour
         if (isShowing)
         {
             isShowing = false;            
+            CancelInvoke("onClickMessage");
             StartCoroutine(Translation(endPos, startPos, timeMove));            
             if (_goToggle.activeSelf)
             {
