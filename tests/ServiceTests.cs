@@ -8,11 +8,11 @@ using Xunit;
 public class ServiceTests : GameTest
 {
     [Theory]
-    [InlineData("ru-RU", "Да", "logo_ru", "НАСТРОЙКИ", "Принять", "Нет, спасибо")]
-    [InlineData("en-US", "Yes", "logo_eng", "SETTINGS", "Accept", "No, thanks")]
-    [InlineData("zh-CN", "是", "logo_eng", "设置", "接受", "No, thanks")]
-    [InlineData("zh-TW", "是", "logo_eng", "设置", "接受", "No, thanks")]
-    public void TextsFollowTheSystemLanguage(string culture, string yes, string logo, string options, string apply, string noThanks)
+    [InlineData("ru-RU", "Да", "logo_ru", "НАСТРОЙКИ", "Отказаться", "Нет, спасибо")]
+    [InlineData("en-US", "Yes", "logo_eng", "SETTINGS", "Decline", "No, thanks")]
+    [InlineData("zh-CN", "是", "logo_eng", "设置", "拒绝", "No, thanks")]
+    [InlineData("zh-TW", "是", "logo_eng", "设置", "拒絕", "No, thanks")]
+    public void TextsFollowTheSystemLanguage(string culture, string yes, string logo, string options, string decline, string noThanks)
     {
         CultureInfo.CurrentCulture = new CultureInfo(culture);
         Open();
@@ -22,7 +22,7 @@ public class ServiceTests : GameTest
         Assert.Equal(noThanks, Localizator.GetTextValue("Common.NoADV"));
         Assert.Equal(logo, Find("UI/Logo").GetComponent<SpriteRenderer>().sprite.name);
         Assert.Equal(options, Find("UI/btnOptions/txtOption").GetComponent<Text>().text);
-        Assert.Equal(apply, PrivacyLocalizator.GetTextValue("PrivacyPolicy.Apply"));
+        Assert.Equal(decline, PrivacyLocalizator.GetTextValue("PrivacyPolicy.Decline"));
         Assert.Equal("Qəbul edin", PrivacyLocalizator.GetTextValueForLanguage("PrivacyPolicy.Apply", PrivacyLocalizator.Language.Azerbaidjan));
     }
 

@@ -228,7 +228,7 @@ public static class PrivacyLocalizator{
 				    {"PrivacyPolicy.CheckConnection", "检查连接"},
 				    {"PrivacyPolicy.Apply", "接受"},
 				    {"PrivacyPolicy.PolicyButton", "隐私政策"},
-				    {"PrivacyPolicy.Loading", "載入中..."},
+				    {"PrivacyPolicy.Loading", "载入中..."},
 					{"PrivacyPolicy.PersonalAds", "允许个性化广告"},
 				    {"PrivacyPolicy.Denied.Window", "警告：如果拒绝，您将无法使用该应用程序！继续？"},
 				    {"PrivacyPolicy.Decline", "拒绝"},
@@ -240,15 +240,15 @@ public static class PrivacyLocalizator{
 			Language.ChineseTraditional,
 			new Dictionary<string, string>()
 				 {
-				    {"PrivacyPolicy.PolicyText", "我已阅读并同意隐私政策"},
-				    {"PrivacyPolicy.LostIntenetConnection", "要首次运行该应用程序，您必须接受实际的使用条款。需要互联网连接。"},
-				    {"PrivacyPolicy.CheckConnection", "检查连接"},
+				    {"PrivacyPolicy.PolicyText", "我已閱讀並同意隱私政策"},
+				    {"PrivacyPolicy.LostIntenetConnection", "要首次運行該應用程序，您必須接受實際的使用條款。需要互聯網連接。"},
+				    {"PrivacyPolicy.CheckConnection", "檢查連接"},
 				    {"PrivacyPolicy.Apply", "接受"},
-				    {"PrivacyPolicy.PolicyButton", "隐私政策"},
+				    {"PrivacyPolicy.PolicyButton", "隱私政策"},
 				    {"PrivacyPolicy.Loading", "載入中..."},
-					{"PrivacyPolicy.PersonalAds", "允许个性化广告"},
-				    {"PrivacyPolicy.Denied.Window", "警告：如果拒绝，您将无法使用该应用程序！继续？"},
-				    {"PrivacyPolicy.Decline", "拒绝"},
+					{"PrivacyPolicy.PersonalAds", "允許個性化廣告"},
+				    {"PrivacyPolicy.Denied.Window", "警告：如果拒絕，您將無法使用該應用程序！繼續？"},
+				    {"PrivacyPolicy.Decline", "拒絕"},
 				 }
 		},
 		{
