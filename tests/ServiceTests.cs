@@ -27,6 +27,18 @@ public class ServiceTests : GameTest
     }
 
     [Fact]
+    public void ALanguageChosenBeforeTheFirstTextIsKept()
+    {
+        CultureInfo.CurrentCulture = new CultureInfo("ru-RU");
+        Localizator.activeLanguage = Localizator.Language.English;
+        PrivacyLocalizator.activeLanguage = PrivacyLocalizator.Language.English;
+        Open();
+
+        Assert.Equal("SETTINGS", Find("UI/btnOptions/txtOption").GetComponent<Text>().text);
+        Assert.Equal("Decline", PrivacyLocalizator.GetTextValue("PrivacyPolicy.Decline"));
+    }
+
+    [Fact]
     public void HouseInterstitialLoadsShowsAndReportsADownload()
     {
         StartPromoServer();

@@ -10,7 +10,8 @@ public static class Localizator
 		Vietnam, Filipino, Finnish, French, Hindi, Croatian, Sweden, Estonian, Japan
 	}
 
-	public static Language activeLanguage;
+	static Language language;
+	public static Language activeLanguage { get { return language; } set { language = value; LanguageDefined = true; } }
 	static bool LanguageDefined;
 	static Dictionary<Language, Dictionary<string,string>> _localizedTexts = new Dictionary<Language, Dictionary<string, string>>() 
 	{

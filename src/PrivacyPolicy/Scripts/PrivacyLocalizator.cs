@@ -44,7 +44,8 @@ public static class PrivacyLocalizator{
 		Persian
 	}
 	
-	public static Language activeLanguage = Language.English;
+	static Language language = Language.English;
+	public static Language activeLanguage { get { return language; } set { language = value; LanguageDefined = true; } }
     static bool LanguageDefined = false;
 	
 	private static Dictionary<Language, Dictionary<string, string>> _localizedTexts = new Dictionary<Language, Dictionary<string, string>>()
