@@ -53,6 +53,12 @@ namespace UnityEngine.Networking
             });
             return operation;
         }
+
+        // Releases the download handler, as the engine frees its native buffers
+        public void Dispose()
+        {
+            downloadHandler = null;
+        }
     }
 
     public class UnityWebRequestAsyncOperation : AsyncOperation

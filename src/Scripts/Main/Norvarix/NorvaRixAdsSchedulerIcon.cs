@@ -77,6 +77,7 @@ public class NorvaRixAdsSchedulerIcon : MonoBehaviour
         {
             Debug.Log("WWW Error: " + www.error);
         }
+        www.Dispose();
     }
 
     IEnumerator ShowIcon()
